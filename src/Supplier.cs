@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.RT.OID;
 using Telerik.OpenAccess.SPI.dataobjects;
-using Telerik.OpenAccess.SPI.fieldinterceptor;
 using Telerik.OpenAccess.SPI;
 using System.ComponentModel;
 

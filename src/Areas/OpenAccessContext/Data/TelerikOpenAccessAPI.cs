@@ -5,9 +5,6 @@ namespace NorthwindCollectionExtensions
     
     using Telerik.OpenAccess;
     using Telerik.OpenAccess.Metadata;
-    using Telerik.OpenAccess.Data.Common;
-    using Telerik.OpenAccess.Metadata.Fluent;
-    using Telerik.OpenAccess.Metadata.Fluent.Advanced;
     
     public class CustomerDemographic : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable
     {

@@ -3,9 +3,7 @@ using System.ComponentModel;
 using System.Collections.Generic;
 using Telerik.OpenAccess;
 using Telerik.OpenAccess.Metadata;
-using Telerik.OpenAccess.Data.Common;
 using Telerik.OpenAccess.SPI;
-using Telerik.OpenAccess.Exceptions;
 namespace NorthwindCollectionExtensions {
 	public class Shipper : Telerik.OpenAccess.SPI.dataobjects.PersistenceCapable {
 		private int _shipperID;
