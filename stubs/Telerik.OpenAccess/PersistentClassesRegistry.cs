@@ -32,5 +32,12 @@ namespace Telerik.OpenAccess.RT
             foreach (Type type in types)
                 RuntimeHelpers.RunClassConstructor(type.TypeHandle);
         }
+
+        // A new object of the class: through its registered CreateInstance, else its parameterless constructor.
+        internal static object NewInstance(Type type)
+        {
+            RuntimeHelpers.RunClassConstructor(type.TypeHandle);
+            return creators.TryGetValue(type, out CreateInstance create) ? create() : Activator.CreateInstance(type);
+        }
     }
 }
