@@ -11,15 +11,15 @@ namespace NorthwindCollectionExtensions
 	{
 	private string _territoryID;
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static string OpenAccessEnhancedGet_territoryID(Territory c) => c._territoryID;
+	public static string OpenAccessEnhancedGet_territoryID(Territory instance) => instance._territoryID;
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_territoryID(Territory c, string d) {
-		Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-		if (a != null) {
-			a.setStringField(c, 4 + OpenAccessEnhancedInheritedFieldCount, c._territoryID, d);
+	public static void OpenAccessEnhancedSet_territoryID(Territory instance, string value) {
+		Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+		if (stateManager != null) {
+			stateManager.setStringField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance._territoryID, value);
 		}
 		else {
-			c._territoryID = d;
+			instance._territoryID = value;
 		}
 	}
 	
@@ -37,29 +37,29 @@ namespace NorthwindCollectionExtensions
 	
 	private string _territoryDescription;
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static string OpenAccessEnhancedGet_territoryDescription(Territory c) {
-		if (c.OpenAccessEnhancedFlags > 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-			if (a != null) {
-				int i = 3 + OpenAccessEnhancedInheritedFieldCount;
-				if (!a.isLoaded(c, i)) return a.getStringField(c, i, c._territoryDescription);
+	public static string OpenAccessEnhancedGet_territoryDescription(Territory instance) {
+		if (instance.OpenAccessEnhancedFlags > 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
+				if (!stateManager.isLoaded(instance, fieldIndex)) return stateManager.getStringField(instance, fieldIndex, instance._territoryDescription);
 			}
 		}
-		return c._territoryDescription;
+		return instance._territoryDescription;
 	}
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_territoryDescription(Territory c, string d) {
-		if (c.OpenAccessEnhancedFlags != 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-			if (a != null) {
-				a.setStringField(c, 3 + OpenAccessEnhancedInheritedFieldCount, c._territoryDescription, d);
+	public static void OpenAccessEnhancedSet_territoryDescription(Territory instance, string value) {
+		if (instance.OpenAccessEnhancedFlags != 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.setStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance._territoryDescription, value);
 			}
 			else {
-				c._territoryDescription = d;
+				instance._territoryDescription = value;
 			}
 		}
 		else {
-			c._territoryDescription = d;
+			instance._territoryDescription = value;
 		}
 	}
 	
@@ -77,29 +77,29 @@ namespace NorthwindCollectionExtensions
 	
 	private System.Nullable<int> _regionID;
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static System.Nullable<int> OpenAccessEnhancedGet_regionID(Territory c) {
-		if (c.OpenAccessEnhancedFlags > 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-			if (a != null) {
-				int i = 2 + OpenAccessEnhancedInheritedFieldCount;
-				if (!a.isLoaded(c, i)) return (System.Nullable<int>)a.getObjectField(c, i, c._regionID);
+	public static System.Nullable<int> OpenAccessEnhancedGet_regionID(Territory instance) {
+		if (instance.OpenAccessEnhancedFlags > 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
+				if (!stateManager.isLoaded(instance, fieldIndex)) return (System.Nullable<int>)stateManager.getObjectField(instance, fieldIndex, instance._regionID);
 			}
 		}
-		return c._regionID;
+		return instance._regionID;
 	}
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_regionID(Territory c, System.Nullable<int> d) {
-		if (c.OpenAccessEnhancedFlags != 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-			if (a != null) {
-				a.setObjectField(c, 2 + OpenAccessEnhancedInheritedFieldCount, c._regionID, d);
+	public static void OpenAccessEnhancedSet_regionID(Territory instance, System.Nullable<int> value) {
+		if (instance.OpenAccessEnhancedFlags != 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+			if (stateManager != null) {
+				stateManager.setObjectField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance._regionID, value);
 			}
 			else {
-				c._regionID = d;
+				instance._regionID = value;
 			}
 		}
 		else {
-			c._regionID = d;
+			instance._regionID = value;
 		}
 	}
 	
@@ -117,22 +117,22 @@ namespace NorthwindCollectionExtensions
 	
 	private Region _region;
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static Region OpenAccessEnhancedGet_region(Territory c) {
-		Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-		if (a != null) {
-			int i = 1 + OpenAccessEnhancedInheritedFieldCount;
-			if (!a.isLoaded(c, i)) return (Region)a.getObjectField(c, i, c._region);
+	public static Region OpenAccessEnhancedGet_region(Territory instance) {
+		Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+		if (stateManager != null) {
+			int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
+			if (!stateManager.isLoaded(instance, fieldIndex)) return (Region)stateManager.getObjectField(instance, fieldIndex, instance._region);
 		}
-		return c._region;
+		return instance._region;
 	}
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_region(Territory c, Region d) {
-		Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-		if (a != null) {
-			a.setObjectField(c, 1 + OpenAccessEnhancedInheritedFieldCount, c._region, d);
+	public static void OpenAccessEnhancedSet_region(Territory instance, Region value) {
+		Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+		if (stateManager != null) {
+			stateManager.setObjectField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance._region, value);
 		}
 		else {
-			c._region = d;
+			instance._region = value;
 		}
 	}
 	
@@ -150,22 +150,22 @@ namespace NorthwindCollectionExtensions
 	
 	private System.Collections.Generic.IList<Employee> _employees = new System.Collections.Generic.List<Employee>();
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static System.Collections.Generic.IList<Employee> OpenAccessEnhancedGet_employees(Territory c) {
-		Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-		if (a != null) {
-			int i = 0 + OpenAccessEnhancedInheritedFieldCount;
-			if (!a.isLoaded(c, i)) return (System.Collections.Generic.IList<Employee>)a.getObjectField(c, i, c._employees);
+	public static System.Collections.Generic.IList<Employee> OpenAccessEnhancedGet_employees(Territory instance) {
+		Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+		if (stateManager != null) {
+			int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
+			if (!stateManager.isLoaded(instance, fieldIndex)) return (System.Collections.Generic.IList<Employee>)stateManager.getObjectField(instance, fieldIndex, instance._employees);
 		}
-		return c._employees;
+		return instance._employees;
 	}
 	[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-	public static void OpenAccessEnhancedSet_employees(Territory c, System.Collections.Generic.IList<Employee> d) {
-		Telerik.OpenAccess.SPI.dataobjects.StateManager a = c.OpenAccessEnhancedStateManager;
-		if (a != null) {
-			a.setObjectField(c, 0 + OpenAccessEnhancedInheritedFieldCount, c._employees, d);
+	public static void OpenAccessEnhancedSet_employees(Territory instance, System.Collections.Generic.IList<Employee> value) {
+		Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+		if (stateManager != null) {
+			stateManager.setObjectField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance._employees, value);
 		}
 		else {
-			c._employees = d;
+			instance._employees = value;
 		}
 	}
 	
@@ -205,10 +205,10 @@ namespace NorthwindCollectionExtensions
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public bool OpenAccessEnhancedIsDirty(string c)
+		public bool OpenAccessEnhancedIsDirty(string fieldName)
 		{
 			if (OpenAccessEnhancedStateManager == null) return false;
-			return OpenAccessEnhancedStateManager.isDirty(this, c);
+			return OpenAccessEnhancedStateManager.isDirty(this, fieldName);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -219,10 +219,10 @@ namespace NorthwindCollectionExtensions
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
-		public void OpenAccessEnhancedMakeDirty(string c)
+		public void OpenAccessEnhancedMakeDirty(string fieldName)
 		{
 			if (OpenAccessEnhancedStateManager == null) return;
-			OpenAccessEnhancedStateManager.makeDirty(this, c);
+			OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
 		}
 
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
@@ -309,7 +309,7 @@ namespace NorthwindCollectionExtensions
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedReplaceFlags()
 		{
-			if ((object)OpenAccessEnhancedStateManager == null) return;
+			if (OpenAccessEnhancedStateManager == null) return;
 			OpenAccessEnhancedFlags = OpenAccessEnhancedStateManager.replacingFlags(this);
 		}
 
@@ -377,8 +377,8 @@ namespace NorthwindCollectionExtensions
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(Telerik.OpenAccess.IObjectId oid)
 		{
-			Telerik.OpenAccess.RT.OID.StringIdentity oi_local = (Telerik.OpenAccess.RT.OID.StringIdentity) oid;
-			this._territoryID = (string)oi_local.getKey();
+			Telerik.OpenAccess.RT.OID.StringIdentity identity = (Telerik.OpenAccess.RT.OID.StringIdentity) oid;
+			this._territoryID = identity.getKey();
 		}
 		
 		[System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
