@@ -14,357 +14,357 @@ namespace NorthwindCollectionExtensions
 	{
 		private string _customerID;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_customerID(Customer c) => c._customerID;
+        public static string OpenAccessEnhancedGet_customerID(Customer instance) => instance._customerID;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_customerID(Customer c, string v) {
-            StateManager sm = c.OpenAccessEnhancedStateManager;
+        public static void OpenAccessEnhancedSet_customerID(Customer instance, string value) {
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null) {
-                sm.setStringField(c, 7 + OpenAccessEnhancedInheritedFieldCount, c._customerID, v);
+                sm.setStringField(instance, 7 + OpenAccessEnhancedInheritedFieldCount, instance._customerID, value);
                 return;
             }
-            c._customerID = v;
+            instance._customerID = value;
         }
 		private string _companyName;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_companyName(Customer c)
+        public static string OpenAccessEnhancedGet_companyName(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._companyName
-                        : sm.getStringField(c, fieldIndex, c._companyName);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._companyName
+                        : sm.getStringField(instance, fieldIndex, instance._companyName);
                 }
             }
-            return c._companyName;
+            return instance._companyName;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_companyName(Customer c, string v)
+        public static void OpenAccessEnhancedSet_companyName(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 2 + OpenAccessEnhancedInheritedFieldCount, c._companyName, v);
+                    sm.setStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance._companyName, value);
                     return;
                 }
             }
-            c._companyName = v;
+            instance._companyName = value;
         }
 		private string _contactName;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_contactName(Customer c)
+        public static string OpenAccessEnhancedGet_contactName(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 3 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._contactName
-                        : sm.getStringField(c, fieldIndex, c._contactName);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._contactName
+                        : sm.getStringField(instance, fieldIndex, instance._contactName);
                 }
             }
-            return c._contactName;
+            return instance._contactName;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_contactName(Customer c, string v)
+        public static void OpenAccessEnhancedSet_contactName(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 3 + OpenAccessEnhancedInheritedFieldCount, c._contactName, v);
+                    sm.setStringField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance._contactName, value);
                     return;
                 }
             }
-            c._contactName = v;
+            instance._contactName = value;
         }
 		private string _contactTitle;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_contactTitle(Customer c)
+        public static string OpenAccessEnhancedGet_contactTitle(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 4 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._contactTitle
-                        : sm.getStringField(c, fieldIndex, c._contactTitle);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._contactTitle
+                        : sm.getStringField(instance, fieldIndex, instance._contactTitle);
                 }
             }
-            return c._contactTitle;
+            return instance._contactTitle;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_contactTitle(Customer c, string v)
+        public static void OpenAccessEnhancedSet_contactTitle(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 4 + OpenAccessEnhancedInheritedFieldCount, c._contactTitle, v);
+                    sm.setStringField(instance, 4 + OpenAccessEnhancedInheritedFieldCount, instance._contactTitle, value);
                     return;
                 }
             }
-            c._contactTitle = v;
+            instance._contactTitle = value;
         }
 		private string _address;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_address(Customer c)
+        public static string OpenAccessEnhancedGet_address(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._address
-                        : sm.getStringField(c, fieldIndex, c._address);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._address
+                        : sm.getStringField(instance, fieldIndex, instance._address);
                 }
             }
-            return c._address;
+            return instance._address;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_address(Customer c, string v)
+        public static void OpenAccessEnhancedSet_address(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 0 + OpenAccessEnhancedInheritedFieldCount, c._address, v);
+                    sm.setStringField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance._address, value);
                     return;
                 }
             }
-            c._address = v;
+            instance._address = value;
         }
 		private string _city;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_city(Customer c)
+        public static string OpenAccessEnhancedGet_city(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._city
-                        : sm.getStringField(c, fieldIndex, c._city);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._city
+                        : sm.getStringField(instance, fieldIndex, instance._city);
                 }
             }
-            return c._city;
+            return instance._city;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_city(Customer c, string v)
+        public static void OpenAccessEnhancedSet_city(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 1 + OpenAccessEnhancedInheritedFieldCount, c._city, v);
+                    sm.setStringField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance._city, value);
                     return;
                 }
             }
-            c._city = v;
+            instance._city = value;
         }
 		private string _region;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_region(Customer c)
+        public static string OpenAccessEnhancedGet_region(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 12 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._region
-                        : sm.getStringField(c, fieldIndex, c._region);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._region
+                        : sm.getStringField(instance, fieldIndex, instance._region);
                 }
             }
-            return c._region;
+            return instance._region;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_region(Customer c, string v)
+        public static void OpenAccessEnhancedSet_region(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 12 + OpenAccessEnhancedInheritedFieldCount, c._region, v);
+                    sm.setStringField(instance, 12 + OpenAccessEnhancedInheritedFieldCount, instance._region, value);
                     return;
                 }
             }
-            c._region = v;
+            instance._region = value;
         }
 		private string _postalCode;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_postalCode(Customer c)
+        public static string OpenAccessEnhancedGet_postalCode(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 11 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._postalCode
-                        : sm.getStringField(c, fieldIndex, c._postalCode);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._postalCode
+                        : sm.getStringField(instance, fieldIndex, instance._postalCode);
                 }
             }
-            return c._postalCode;
+            return instance._postalCode;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_postalCode(Customer c, string v)
+        public static void OpenAccessEnhancedSet_postalCode(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 11 + OpenAccessEnhancedInheritedFieldCount, c._postalCode, v);
+                    sm.setStringField(instance, 11 + OpenAccessEnhancedInheritedFieldCount, instance._postalCode, value);
                     return;
                 }
             }
-            c._postalCode = v;
+            instance._postalCode = value;
         }
 		private string _country;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_country(Customer c)
+        public static string OpenAccessEnhancedGet_country(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 5 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._country
-                        : sm.getStringField(c, fieldIndex, c._country);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._country
+                        : sm.getStringField(instance, fieldIndex, instance._country);
                 }
             }
-            return c._country;
+            return instance._country;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_country(Customer c, string v)
+        public static void OpenAccessEnhancedSet_country(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 5 + OpenAccessEnhancedInheritedFieldCount, c._country, v);
+                    sm.setStringField(instance, 5 + OpenAccessEnhancedInheritedFieldCount, instance._country, value);
                     return;
                 }
             }
-            c._country = v;
+            instance._country = value;
         }
 		private string _phone;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_phone(Customer c)
+        public static string OpenAccessEnhancedGet_phone(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 10 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._phone
-                        : sm.getStringField(c, fieldIndex, c._phone);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._phone
+                        : sm.getStringField(instance, fieldIndex, instance._phone);
                 }
             }
-            return c._phone;
+            return instance._phone;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_phone(Customer c, string v)
+        public static void OpenAccessEnhancedSet_phone(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 10 + OpenAccessEnhancedInheritedFieldCount, c._phone, v);
+                    sm.setStringField(instance, 10 + OpenAccessEnhancedInheritedFieldCount, instance._phone, value);
                     return;
                 }
             }
-            c._phone = v;
+            instance._phone = value;
         }
 		private string _fax;
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static string OpenAccessEnhancedGet_fax(Customer c)
+        public static string OpenAccessEnhancedGet_fax(Customer instance)
         {
-            if (c.OpenAccessEnhancedFlags > 0)
+            if (instance.OpenAccessEnhancedFlags > 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null)
                 {
                     int fieldIndex = 8 + OpenAccessEnhancedInheritedFieldCount;
-                    return sm.isLoaded(c, fieldIndex)
-                        ? c._fax
-                        : sm.getStringField(c, fieldIndex, c._fax);
+                    return sm.isLoaded(instance, fieldIndex)
+                        ? instance._fax
+                        : sm.getStringField(instance, fieldIndex, instance._fax);
                 }
             }
-            return c._fax;
+            return instance._fax;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_fax(Customer c, string v)
+        public static void OpenAccessEnhancedSet_fax(Customer instance, string value)
         {
-            if (c.OpenAccessEnhancedFlags != 0)
+            if (instance.OpenAccessEnhancedFlags != 0)
             {
-                StateManager sm = c.OpenAccessEnhancedStateManager;
+                StateManager sm = instance.OpenAccessEnhancedStateManager;
                 if (sm != null) {
-                    sm.setStringField(c, 8 + OpenAccessEnhancedInheritedFieldCount, c._fax, v);
+                    sm.setStringField(instance, 8 + OpenAccessEnhancedInheritedFieldCount, instance._fax, value);
                     return;
                 }
             }
-            c._fax = v;
+            instance._fax = value;
         }
 		private IList<Order> _orders = new List<Order>();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static IList<Order> OpenAccessEnhancedGet_orders(Customer c) {
-            StateManager sm = c.OpenAccessEnhancedStateManager;
+        public static IList<Order> OpenAccessEnhancedGet_orders(Customer instance) {
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null) {
                 int fieldIndex = 9 + OpenAccessEnhancedInheritedFieldCount;
-                return sm.isLoaded(c, fieldIndex)
-                    ? c._orders
-                    : (IList<Order>)sm.getObjectField(c, fieldIndex, (object)c._orders);
+                return sm.isLoaded(instance, fieldIndex)
+                    ? instance._orders
+                    : (IList<Order>)sm.getObjectField(instance, fieldIndex, instance._orders);
             }
-            return c._orders;
+            return instance._orders;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_orders(Customer c, IList<Order> v) {
-            StateManager sm = c.OpenAccessEnhancedStateManager;
+        public static void OpenAccessEnhancedSet_orders(Customer instance, IList<Order> value) {
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null) {
-                sm.setObjectField(c, 9 + OpenAccessEnhancedInheritedFieldCount, (object)c._orders, (object)v);
+                sm.setObjectField(instance, 9 + OpenAccessEnhancedInheritedFieldCount, instance._orders, value);
                 return;
             }
-            c._orders = v;
+            instance._orders = value;
         }
 		private IList<CustomerDemographic> _customerDemographics = new List<CustomerDemographic>();
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static IList<CustomerDemographic> OpenAccessEnhancedGet_customerDemographics(Customer c) {
-            StateManager sm = c.OpenAccessEnhancedStateManager;
+        public static IList<CustomerDemographic> OpenAccessEnhancedGet_customerDemographics(Customer instance) {
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null) {
                 int fieldIndex = 6 + OpenAccessEnhancedInheritedFieldCount;
-                return sm.isLoaded(c, fieldIndex)
-                    ? c._customerDemographics
-                    : (IList<CustomerDemographic>)sm.getObjectField(c, fieldIndex, (object)c._customerDemographics);
+                return sm.isLoaded(instance, fieldIndex)
+                    ? instance._customerDemographics
+                    : (IList<CustomerDemographic>)sm.getObjectField(instance, fieldIndex, instance._customerDemographics);
             }
-            return c._customerDemographics;
+            return instance._customerDemographics;
         }
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public static void OpenAccessEnhancedSet_customerDemographics(Customer c, IList<CustomerDemographic> v) {
-            StateManager sm = c.OpenAccessEnhancedStateManager;
+        public static void OpenAccessEnhancedSet_customerDemographics(Customer instance, IList<CustomerDemographic> value) {
+            StateManager sm = instance.OpenAccessEnhancedStateManager;
             if (sm != null) {
-                sm.setObjectField(c, 6 + OpenAccessEnhancedInheritedFieldCount, (object)c._customerDemographics, (object)v);
+                sm.setObjectField(instance, 6 + OpenAccessEnhancedInheritedFieldCount, instance._customerDemographics, value);
                 return;
             }
-            c._customerDemographics = v;
+            instance._customerDemographics = value;
         }
 		public virtual string CustomerID { get { return OpenAccessEnhancedGet_customerID(this); } set { OpenAccessEnhancedSet_customerID(this, value); } }
 		public virtual string CompanyName { get { return OpenAccessEnhancedGet_companyName(this); } set { OpenAccessEnhancedSet_companyName(this, value); } }
@@ -404,9 +404,9 @@ namespace NorthwindCollectionExtensions
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public bool OpenAccessEnhancedIsDirty(string s) {
+        public bool OpenAccessEnhancedIsDirty(string fieldName) {
             if ( OpenAccessEnhancedStateManager == null ) return false;
-            return OpenAccessEnhancedStateManager.isDirty(this, s);
+            return OpenAccessEnhancedStateManager.isDirty(this, fieldName);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
@@ -416,9 +416,9 @@ namespace NorthwindCollectionExtensions
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
-        public void OpenAccessEnhancedMakeDirty(string s) {
+        public void OpenAccessEnhancedMakeDirty(string fieldName) {
             if ( OpenAccessEnhancedStateManager == null ) return;
-            OpenAccessEnhancedStateManager.makeDirty(this, s);
+            OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
         }
 
         [EditorBrowsable(EditorBrowsableState.Never)]
