@@ -66,11 +66,11 @@ namespace NorthwindCollectionExtensions {
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public bool OpenAccessEnhancedIsDirty(string c) {
+		public bool OpenAccessEnhancedIsDirty(string fieldName) {
 			if (OpenAccessEnhancedStateManager == null)
 			   return false;
 		
-			return OpenAccessEnhancedStateManager.isDirty(this, c);
+			return OpenAccessEnhancedStateManager.isDirty(this, fieldName);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
@@ -82,11 +82,11 @@ namespace NorthwindCollectionExtensions {
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public void OpenAccessEnhancedMakeDirty(string c) {
+		public void OpenAccessEnhancedMakeDirty(string fieldName) {
 			if (OpenAccessEnhancedStateManager == null)
 			   return;
 		
-			OpenAccessEnhancedStateManager.makeDirty(this, c);
+			OpenAccessEnhancedStateManager.makeDirty(this, fieldName);
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
@@ -106,96 +106,96 @@ namespace NorthwindCollectionExtensions {
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static string OpenAccessEnhancedGet_companyName(Shipper c) {
-		if (c.OpenAccessEnhancedFlags > 0) {
-		   	Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static string OpenAccessEnhancedGet_companyName(Shipper instance) {
+		if (instance.OpenAccessEnhancedFlags > 0) {
+		   	Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 		   	if (sm != null) {
-				   int i = 0 + OpenAccessEnhancedInheritedFieldCount;
-			   if (!sm.isLoaded (c, i))
-			   		return sm.getStringField(c, i, c._companyName);
+				   int fieldIndex = 0 + OpenAccessEnhancedInheritedFieldCount;
+			   if (!sm.isLoaded (instance, fieldIndex))
+			   		return sm.getStringField(instance, fieldIndex, instance._companyName);
 		   	}
 		}
 		
-		return c._companyName;
+		return instance._companyName;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSet_companyName(Shipper c, string value) {
-			if (c.OpenAccessEnhancedFlags != 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static void OpenAccessEnhancedSet_companyName(Shipper instance, string value) {
+			if (instance.OpenAccessEnhancedFlags != 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 			if (sm != null) {
-				   sm.setStringField(c, 0 + OpenAccessEnhancedInheritedFieldCount, c._companyName, value);
+				   sm.setStringField(instance, 0 + OpenAccessEnhancedInheritedFieldCount, instance._companyName, value);
 				return;
 			}
 		}
 		
-		c._companyName = value;
+		instance._companyName = value;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static System.Collections.Generic.IList<Order> OpenAccessEnhancedGet_orders(Shipper c) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static System.Collections.Generic.IList<Order> OpenAccessEnhancedGet_orders(Shipper instance) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 			if (sm != null) {
-				   int i = 1 + OpenAccessEnhancedInheritedFieldCount;
-			   if (!sm.isLoaded (c, i))
-			   		return (System.Collections.Generic.IList<Order>)sm.getObjectField(c, i, (object)c._orders);
+				   int fieldIndex = 1 + OpenAccessEnhancedInheritedFieldCount;
+			   if (!sm.isLoaded (instance, fieldIndex))
+			   		return (System.Collections.Generic.IList<Order>)sm.getObjectField(instance, fieldIndex, instance._orders);
 			}
 		
-		return c._orders;
+		return instance._orders;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSet_orders(Shipper c, System.Collections.Generic.IList<Order> value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static void OpenAccessEnhancedSet_orders(Shipper instance, System.Collections.Generic.IList<Order> value) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 			if (sm != null) {
-				   sm.setObjectField(c, 1 + OpenAccessEnhancedInheritedFieldCount, c._orders, value);
+				   sm.setObjectField(instance, 1 + OpenAccessEnhancedInheritedFieldCount, instance._orders, value);
 				   return;
 			}
 		
-		c._orders = value;
+		instance._orders = value;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static string OpenAccessEnhancedGet_phone(Shipper c) {
-		if (c.OpenAccessEnhancedFlags > 0) {
-		   	Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static string OpenAccessEnhancedGet_phone(Shipper instance) {
+		if (instance.OpenAccessEnhancedFlags > 0) {
+		   	Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 		   	if (sm != null) {
-				   int i = 2 + OpenAccessEnhancedInheritedFieldCount;
-			   if (!sm.isLoaded (c, i))
-			   		return sm.getStringField(c, i, c._phone);
+				   int fieldIndex = 2 + OpenAccessEnhancedInheritedFieldCount;
+			   if (!sm.isLoaded (instance, fieldIndex))
+			   		return sm.getStringField(instance, fieldIndex, instance._phone);
 		   	}
 		}
 		
-		return c._phone;
+		return instance._phone;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSet_phone(Shipper c, string value) {
-			if (c.OpenAccessEnhancedFlags != 0) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static void OpenAccessEnhancedSet_phone(Shipper instance, string value) {
+			if (instance.OpenAccessEnhancedFlags != 0) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 			if (sm != null) {
-				   sm.setStringField(c, 2 + OpenAccessEnhancedInheritedFieldCount, c._phone, value);
+				   sm.setStringField(instance, 2 + OpenAccessEnhancedInheritedFieldCount, instance._phone, value);
 				return;
 			}
 		}
 		
-		c._phone = value;
+		instance._phone = value;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static int OpenAccessEnhancedGet_shipperID(Shipper c) {
-			return c._shipperID;
+		public static int OpenAccessEnhancedGet_shipperID(Shipper instance) {
+			return instance._shipperID;
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public static void OpenAccessEnhancedSet_shipperID(Shipper c, int value) {
-			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = c.OpenAccessEnhancedStateManager;
+		public static void OpenAccessEnhancedSet_shipperID(Shipper instance, int value) {
+			Telerik.OpenAccess.SPI.dataobjects.StateManager sm = instance.OpenAccessEnhancedStateManager;
 			if (sm != null) {
-				   sm.setIntField(c, 3 + OpenAccessEnhancedInheritedFieldCount, c._shipperID, value);
+				   sm.setIntField(instance, 3 + OpenAccessEnhancedInheritedFieldCount, instance._shipperID, value);
 				   return;
 			}
 		
-		c._shipperID = value;
+		instance._shipperID = value;
 		}
 		
 		#region internal members
@@ -212,23 +212,23 @@ namespace NorthwindCollectionExtensions {
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public virtual void OpenAccessEnhancedReplaceField(int field) {
-			switch(field - OpenAccessEnhancedInheritedFieldCount) {
-			case 0: _companyName = OpenAccessEnhancedStateManager.replacingStringField(this, field); break;
-			case 1: _orders = (System.Collections.Generic.IList<Order>)OpenAccessEnhancedStateManager.replacingObjectField(this, field); break;
-			case 2: _phone = OpenAccessEnhancedStateManager.replacingStringField(this, field); break;
-			case 3: _shipperID = OpenAccessEnhancedStateManager.replacingIntField(this, field); break;
+		public virtual void OpenAccessEnhancedReplaceField(int index) {
+			switch(index - OpenAccessEnhancedInheritedFieldCount) {
+			case 0: _companyName = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
+			case 1: _orders = (System.Collections.Generic.IList<Order>)OpenAccessEnhancedStateManager.replacingObjectField(this, index); break;
+			case 2: _phone = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
+			case 3: _shipperID = OpenAccessEnhancedStateManager.replacingIntField(this, index); break;
 			default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
 			}
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public virtual void OpenAccessEnhancedProvideField(int field) {
-			switch(field - OpenAccessEnhancedInheritedFieldCount) {
-			case 0: OpenAccessEnhancedStateManager.providedStringField(this, field, _companyName); break;
-			case 1: OpenAccessEnhancedStateManager.providedObjectField(this, field, _orders); break;
-			case 2: OpenAccessEnhancedStateManager.providedStringField(this, field, _phone); break;
-			case 3: OpenAccessEnhancedStateManager.providedIntField(this, field, _shipperID); break;
+		public virtual void OpenAccessEnhancedProvideField(int index) {
+			switch(index - OpenAccessEnhancedInheritedFieldCount) {
+			case 0: OpenAccessEnhancedStateManager.providedStringField(this, index, _companyName); break;
+			case 1: OpenAccessEnhancedStateManager.providedObjectField(this, index, _orders); break;
+			case 2: OpenAccessEnhancedStateManager.providedStringField(this, index, _phone); break;
+			case 3: OpenAccessEnhancedStateManager.providedIntField(this, index, _shipperID); break;
 			default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
 			}
 		}
@@ -269,14 +269,14 @@ namespace NorthwindCollectionExtensions {
 		[EditorBrowsable(EditorBrowsableState.Never)] 
 		static Shipper() {
 			OpenAccessEnhancedSlotCount = 4;
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] lastfi = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
-			lastfi[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_companyName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "CompanyName");
-			lastfi[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_orders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Orders");
-			lastfi[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_phone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Phone");
-			lastfi[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_shipperID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), true, false, false, "ShipperID");
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[] fields = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
+			fields[0] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_companyName", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "CompanyName");
+			fields[1] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_orders", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, false, false, "Orders");
+			fields[2] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_phone", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), false, true, false, "Phone");
+			fields[3] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Shipper).GetField("_shipperID", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic), true, false, false, "ShipperID");
 			Type persistentBaseType = null;
 			Type oidType = typeof(Telerik.OpenAccess.RT.OID.IntIdentity);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Shipper), oidType, lastfi, persistentBaseType, OpenAccessEnhancedCreateInstance);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Shipper), oidType, fields, persistentBaseType, OpenAccessEnhancedCreateInstance);
 		}	
 		
 		[EditorBrowsable(EditorBrowsableState.Never)]
@@ -290,8 +290,8 @@ namespace NorthwindCollectionExtensions {
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId (IObjectId objectId) {
-			Telerik.OpenAccess.RT.OID.IntIdentity cast = (Telerik.OpenAccess.RT.OID.IntIdentity) objectId;
-			this._shipperID = cast.getKey();
+			Telerik.OpenAccess.RT.OID.IntIdentity identity = (Telerik.OpenAccess.RT.OID.IntIdentity) objectId;
+			this._shipperID = identity.getKey();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
