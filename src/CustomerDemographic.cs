@@ -145,13 +145,13 @@ namespace NorthwindCollectionExtensions
         {
             if ((instance.OpenAccessEnhancedFlags > 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager tmp = instance.OpenAccessEnhancedStateManager;
-                if ((tmp != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
                     int idx = (0 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount);
-                    if ((tmp.isLoaded(instance, idx) == false))
+                    if ((stateManager.isLoaded(instance, idx) == false))
                     {
-                        return tmp.getStringField(instance, idx, instance._customerDesc);
+                        return stateManager.getStringField(instance, idx, instance._customerDesc);
                     }
                 }
             }
@@ -163,10 +163,10 @@ namespace NorthwindCollectionExtensions
         {
             if ((instance.OpenAccessEnhancedFlags != 0))
             {
-                Telerik.OpenAccess.SPI.dataobjects.StateManager tmp = instance.OpenAccessEnhancedStateManager;
-                if ((tmp != null))
+                Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+                if ((stateManager != null))
                 {
-                    tmp.setStringField(instance, (0 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customerDesc, value);
+                    stateManager.setStringField(instance, (0 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customerDesc, value);
                     return;
                 }
             }
@@ -182,10 +182,10 @@ namespace NorthwindCollectionExtensions
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_customerTypeID(CustomerDemographic instance, string value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager tmp = instance.OpenAccessEnhancedStateManager;
-            if ((tmp != null))
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                tmp.setStringField(instance, (1 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customerTypeID, value);
+                stateManager.setStringField(instance, (1 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customerTypeID, value);
                 return;
             }
             instance._customerTypeID = value;
@@ -194,13 +194,13 @@ namespace NorthwindCollectionExtensions
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static System.Collections.Generic.IList<Customer> OpenAccessEnhancedGet_customers(CustomerDemographic instance)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager tmp = instance.OpenAccessEnhancedStateManager;
-            if ((tmp != null))
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
                 int idx = (2 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount);
-                if ((tmp.isLoaded(instance, idx) == false))
+                if ((stateManager.isLoaded(instance, idx) == false))
                 {
-                    return ((System.Collections.Generic.IList<Customer>)(tmp.getObjectField(instance, idx, instance._customers)));
+                    return ((System.Collections.Generic.IList<Customer>)(stateManager.getObjectField(instance, idx, instance._customers)));
                 }
             }
             return instance._customers;
@@ -209,10 +209,10 @@ namespace NorthwindCollectionExtensions
         [System.ComponentModel.EditorBrowsableAttribute(System.ComponentModel.EditorBrowsableState.Never)]
         public static void OpenAccessEnhancedSet_customers(CustomerDemographic instance, System.Collections.Generic.IList<Customer> value)
         {
-            Telerik.OpenAccess.SPI.dataobjects.StateManager tmp = instance.OpenAccessEnhancedStateManager;
-            if ((tmp != null))
+            Telerik.OpenAccess.SPI.dataobjects.StateManager stateManager = instance.OpenAccessEnhancedStateManager;
+            if ((stateManager != null))
             {
-                tmp.setObjectField(instance, (2 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customers, value);
+                stateManager.setObjectField(instance, (2 + CustomerDemographic.OpenAccessEnhancedInheritedFieldCount), instance._customers, value);
                 return;
             }
             instance._customers = value;

@@ -721,9 +721,9 @@ namespace NorthwindCollectionExtensions
 			registryFieldInfos[11] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Supplier).GetField("_products", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, false, false, "Products");
 			registryFieldInfos[12] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Supplier).GetField("_region", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), false, true, false, "Region");
 			registryFieldInfos[13] = new Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof(Supplier).GetField("_supplierID", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance), true, false, false, "SupplierID");
-			Type idClass = null;
+			Type persistentBaseType = null;
 			Type oidType = typeof(IntIdentity);
-			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Supplier), oidType, registryFieldInfos, idClass, OpenAccessEnhancedCreateInstance);
+			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterType(typeof(Supplier), oidType, registryFieldInfos, persistentBaseType, OpenAccessEnhancedCreateInstance);
 			Telerik.OpenAccess.RT.PersistentClassesRegistry.RegisterAssembly(new Type[] {
 typeof(Supplier), 
 typeof(OrderDetail), 
@@ -753,8 +753,8 @@ typeof(Employee)});
 		[EditorBrowsable(EditorBrowsableState.Never)]
 		public virtual void OpenAccessEnhancedCopyKeyFieldsFromObjectId(IObjectId oid)
 		{
-			IntIdentity _oid = (IntIdentity)oid;
-			_supplierID = _oid.getKey();
+			IntIdentity identity = (IntIdentity)oid;
+			_supplierID = identity.getKey();
 		}
 
 		[EditorBrowsable(EditorBrowsableState.Never)]
