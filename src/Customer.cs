@@ -511,7 +511,7 @@ namespace NorthwindCollectionExtensions
         [EditorBrowsable(EditorBrowsableState.Never)]
         static Customer() {
             OpenAccessEnhancedSlotCount = 13;
-			 PersistentClassesRegistry.RegistryFieldInfo[] fields = new PersistentClassesRegistry.RegistryFieldInfo[13];
+			 PersistentClassesRegistry.RegistryFieldInfo[] fields = new PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
             fields[0] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Customer).GetField("_address", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "Address");
             fields[1] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Customer).GetField("_city", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "City");
             fields[2] = new PersistentClassesRegistry.RegistryFieldInfo(typeof(Customer).GetField("_companyName", BindingFlags.NonPublic | BindingFlags.Instance), false, true, false, "CompanyName");

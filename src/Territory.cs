@@ -341,7 +341,7 @@ namespace NorthwindCollectionExtensions
 		static Territory()
 		{
 			OpenAccessEnhancedSlotCount = 5;
-			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo [] fields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[5];
+			global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo [] fields = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo[OpenAccessEnhancedSlotCount];
 			
 			fields[0] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof (Territory).GetField("_employees", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Employees");
 			fields[1] = new global::Telerik.OpenAccess.RT.PersistentClassesRegistry.RegistryFieldInfo(typeof (Territory).GetField("_region", global::System.Reflection.BindingFlags.NonPublic | global::System.Reflection.BindingFlags.Instance), false, false, false, "Region");
