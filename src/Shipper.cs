@@ -212,23 +212,23 @@ namespace NorthwindCollectionExtensions {
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public virtual void OpenAccessEnhancedReplaceField(int index) {
-			switch(index - OpenAccessEnhancedInheritedFieldCount) {
-			case 0: _companyName = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
-			case 1: _orders = (System.Collections.Generic.IList<Order>)OpenAccessEnhancedStateManager.replacingObjectField(this, index); break;
-			case 2: _phone = OpenAccessEnhancedStateManager.replacingStringField(this, index); break;
-			case 3: _shipperID = OpenAccessEnhancedStateManager.replacingIntField(this, index); break;
+		public virtual void OpenAccessEnhancedReplaceField(int field) {
+			switch(field - OpenAccessEnhancedInheritedFieldCount) {
+			case 0: _companyName = OpenAccessEnhancedStateManager.replacingStringField(this, field); break;
+			case 1: _orders = (System.Collections.Generic.IList<Order>)OpenAccessEnhancedStateManager.replacingObjectField(this, field); break;
+			case 2: _phone = OpenAccessEnhancedStateManager.replacingStringField(this, field); break;
+			case 3: _shipperID = OpenAccessEnhancedStateManager.replacingIntField(this, field); break;
 			default: throw new System.MemberAccessException("Internal error: struct slot access (replaceField_invalidSlotNumber, slot=-1)");
 			}
 		}
 		
 		[EditorBrowsable(EditorBrowsableState.Never)] 
-		public virtual void OpenAccessEnhancedProvideField(int index) {
-			switch(index - OpenAccessEnhancedInheritedFieldCount) {
-			case 0: OpenAccessEnhancedStateManager.providedStringField(this, index, _companyName); break;
-			case 1: OpenAccessEnhancedStateManager.providedObjectField(this, index, _orders); break;
-			case 2: OpenAccessEnhancedStateManager.providedStringField(this, index, _phone); break;
-			case 3: OpenAccessEnhancedStateManager.providedIntField(this, index, _shipperID); break;
+		public virtual void OpenAccessEnhancedProvideField(int field) {
+			switch(field - OpenAccessEnhancedInheritedFieldCount) {
+			case 0: OpenAccessEnhancedStateManager.providedStringField(this, field, _companyName); break;
+			case 1: OpenAccessEnhancedStateManager.providedObjectField(this, field, _orders); break;
+			case 2: OpenAccessEnhancedStateManager.providedStringField(this, field, _phone); break;
+			case 3: OpenAccessEnhancedStateManager.providedIntField(this, field, _shipperID); break;
 			default: throw new System.MemberAccessException("Internal error: struct slot access (provideField_invalidSlotNumber, slot=-1)");
 			}
 		}
